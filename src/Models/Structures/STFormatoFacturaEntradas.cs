@@ -36,10 +36,10 @@ namespace FastReportTest.Models.Structures
         /// instead of reaching ToDataTable as null.
         /// </summary>
         public List<STMerciaFormatoFactura> TblMercia { get; set; } = new List<STMerciaFormatoFactura>();
-        public STCombrobanteCove TblMercanciaCove { get; set; }
-        public STEmisorDestinatarioCove TblComprobanteCove { get; set; }
+        public STMercanciaCove TblMercanciaCove { get; set; }
+        public STCombrobanteCove TblComprobanteCove { get; set; }
         public STEmisorDestinatarioCove TblEmisorCove { get; set; }
-        public STMercanciaCove TblDestinatarioCove { get; set; }
+        public STEmisorDestinatarioCove TblDestinatarioCove { get; set; }
         public STFleteScrapEntrada TblFleteScrapEntradas { get; set; }
         public List<STSerie> TblSeriesEntradas { get; set; } = new List<STSerie>();
         public List<STDetMarcas> TblDetMarca { get; set; } = new List<STDetMarcas>();

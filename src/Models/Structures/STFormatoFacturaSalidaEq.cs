@@ -16,7 +16,7 @@ namespace FastReportTest.Models.Structures
         /// and stay null until set, so GetDataTables hands null to the converter for any part the
         /// caller left unfilled.
         /// </summary>
-        public STRefereAdic TblRefereEqAdic { get; set; }
+        public STRefereEqAdic TblRefereEqAdic { get; set; }
         public STConsolid TblConsolid { get; set; }
         public STRefereExtCove TblRefereExtCoveEq { get; set; }
         public STProveedor TblProveedor { get; set; }

@@ -98,10 +98,10 @@ namespace FastReportTest.Models.Structures
         public STProveedor TblConsigIntermedio { get; set; }
         public STProveedor TblSellingParty { get; set; }
         public STRefere TblRefere { get; set; }
-        public STCombrobanteCove TblMercanciaCove { get; set; }
-        public STEmisorDestinatarioCove TblComprobanteCove { get; set; }
+        public STMercanciaCove TblMercanciaCove { get; set; }
+        public STCombrobanteCove TblComprobanteCove { get; set; }
         public STEmisorDestinatarioCove TblEmisorCove { get; set; }
-        public STMercanciaCove TblDestinatarioCove { get; set; }
+        public STEmisorDestinatarioCove TblDestinatarioCove { get; set; }
         public List<STMerciaFormatoFactura> TblMercia { get; set; } = new List<STMerciaFormatoFactura>();
         public List<STSerie> TblSeriesSalidas { get; set; } = new List<STSerie>();
         public List<STDetMarcas> TblDetMarca { get; set; } = new List<STDetMarcas>();
