@@ -109,12 +109,13 @@ namespace FastReport
                 XElement band = page.Element("DataBand");
                 List<List<string>> rows = band == null ? new List<List<string>>() : Rows(band, new Dictionary<string, DataRow>(), null);
                 int perPage = Math.Max(1, (int)(Number(page, "PaperHeight", 297) * 3.78 / Number(band, "Height", 18.9)));
+                List<string> header = page.Elements()
+                    .Where(other => other.Name.LocalName != "DataBand" && other.Name.LocalName != "PageFooterBand")
+                    .Select(other => Text(other, new Dictionary<string, DataRow>())).ToList();
                 int first = 0;
                 do
                 {
-                    List<string> lines = page.Elements()
-                        .Where(other => other.Name.LocalName != "DataBand" && other.Name.LocalName != "PageFooterBand")
-                        .Select(other => Text(other, new Dictionary<string, DataRow>())).ToList();
+                    List<string> lines = new List<string>(header);
                     lines.AddRange(rows.Skip(first).Take(perPage).SelectMany(row => row));
                     PreparedPages.Add(lines);
                     footers.Add(page.Element("PageFooterBand"));
