@@ -55,6 +55,7 @@ namespace FastReportTest.Tests
             DateTime fecha = new DateTime(2024, 6, 14);
             Assert.Equal(fecha, JsonConvert.DeserializeObject<STCartaPorte>("{'Fecha':'06/14/2024'}").Fecha);
             Assert.Equal(fecha, JsonConvert.DeserializeObject<STCartaPorte>("{'Fecha':'14/06/2024'}").Fecha);
+            Assert.Equal(fecha.AddHours(10), JsonConvert.DeserializeObject<STCartaPorte>("{'Fecha':'2024-06-14T10:00:00'}").Fecha);
             Assert.Equal(DateTime.MinValue, JsonConvert.DeserializeObject<STCartaPorte>("{'Fecha':'no es fecha'}").Fecha);
             Assert.Contains("\"Fecha\":\"2024-06-14\"", JsonConvert.SerializeObject(new STCartaPorte { Fecha = fecha.AddHours(10) }));
         }

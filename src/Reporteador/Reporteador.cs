@@ -623,16 +623,14 @@ namespace FastReportTest.Reporteador
 
 
 
-            Report report = new Report();
-
-
             // Shows one message box per TblSalidas row before loading the report. A null list
-            // throws here, outside the try block.
+            // throws here, outside the try block, before the Report is created.
             foreach(var item in formatoFactura.TblSalidas)
             {
                 MessageBox.Show(item.Parte);
             }
 
+            Report report = new Report();
 
             try
             {

@@ -28,7 +28,9 @@ namespace FastReportTest.Utilerias
 			{
 				return null;
 			}
-			string dt = ((string)(reader.Value));
+			// The reader hands over text such as "2024-06-14T10:00:00" already parsed as a
+			// DateTime, so the value is turned back into text before the cultures are tried.
+			string dt = Convert.ToString(reader.Value, CultureInfo.InvariantCulture);
 			// Cultures are tried in order, so an ambiguous text such as "03/04/2020" is read
 			// month-first by en-US before es-MX gets a chance. The empty name stands for the
 			// invariant culture.
