@@ -57,7 +57,6 @@ namespace FastReportTest.Reporteador
         public static void LoadAndPreviewReportEntrada(string json, string reportPath = @"C:\My Projects\TELVOTRO_Aduanas_Local\Exe\Reportes\PT-VA-AnaliticaVIII_2.rpt")
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
 
@@ -116,13 +115,12 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
             {
                 report.Dispose();
-                dataSet.Clear();
             }
         }
 
@@ -132,7 +130,6 @@ namespace FastReportTest.Reporteador
         public static void LoadAndPreviewReportSalida(string json, string reportPath = @"C:\My Projects\TELVOTRO_Aduanas_Local\Exe\Reportes\PT-VA-AnaliticaVIII_2.rpt")
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
             Report report = new Report();
@@ -174,8 +171,7 @@ namespace FastReportTest.Reporteador
 
                 // TblSalidas.UnicoSalida is matched to TblAccesoriosSalidas.ID. Both tables must
                 // already be registered, or BuildRelation gets no data source for them.
-                var relation1 = BuildRelation(report, "AccesoriosParte", "TblSalidas", "TblAccesoriosSalidas", "UnicoSalida", "ID");
-                report.Dictionary.Relations.Add(relation1);
+                report.Dictionary.Relations.Add(BuildRelation(report, "AccesoriosParte", "TblSalidas", "TblAccesoriosSalidas", "UnicoSalida", "ID"));
 
                 Logger.WriteLog($"Data Set Creado, cargando formato");
                 Logger.WriteLog($"Imprimiendo Reporte");
@@ -188,13 +184,12 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
             {
                 report.Dispose();
-                dataSet.Clear();
             }
 
 
@@ -208,7 +203,6 @@ namespace FastReportTest.Reporteador
 
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
 
@@ -254,10 +248,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.Base foundObject = report.FindObject("PageFooter1");
-
-                // Intentar convertir el objeto encontrado a PageFooterBand.
-                FastReport.PageFooterBand pageFooterBand = foundObject as FastReport.PageFooterBand;
+                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
                 // Prepare must follow RegisterData, because PreparedPages.Count is read from this
                 // run.
                 report.Prepare();
@@ -270,7 +261,7 @@ namespace FastReportTest.Reporteador
                 // FirstPage|SinglePage, and a 3-page one gets LastPage. If the template has no
                 // "PageFooter1" band, pageFooterBand is null and the assignment throws into the
                 // catch block.
-                if (report.PreparedPages.Count <= 1 || report.PreparedPages.Count <= 2)
+                if (report.PreparedPages.Count <= 2)
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
                     pageFooterBand.PrintOn =
@@ -299,13 +290,12 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
             {
                 report.Dispose();
-                dataSet.Clear();
             }
 
 
@@ -319,7 +309,6 @@ namespace FastReportTest.Reporteador
         public static void LoadAndPreviewReportEntradaEq(string json, string reportPath)
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
             Report report = new Report();
@@ -363,14 +352,11 @@ namespace FastReportTest.Reporteador
 
                 // Permits are joined on UnicoEntradas on both sides. Accessories and unloads join
                 // UnicoEntradas to the child's ID.
-                var relation1 = BuildRelation(report, "PermisosEntrada", "TblEntradas", "TblDetEntAut", "UnicoEntradas", "UnicoEntradas");
-                report.Dictionary.Relations.Add(relation1);
+                report.Dictionary.Relations.Add(BuildRelation(report, "PermisosEntrada", "TblEntradas", "TblDetEntAut", "UnicoEntradas", "UnicoEntradas"));
 
-                var relation2 = BuildRelation(report, "AccesoriosParteEntrada", "TblEntradas", "TblAccesorios", "UnicoEntradas", "ID");
-                report.Dictionary.Relations.Add(relation2);
+                report.Dictionary.Relations.Add(BuildRelation(report, "AccesoriosParteEntrada", "TblEntradas", "TblAccesorios", "UnicoEntradas", "ID"));
 
-                var relation3 = BuildRelation(report, "DescargaParteEntrada", "TblEntradas", "TblDescargas", "UnicoEntradas", "ID");
-                report.Dictionary.Relations.Add(relation3);
+                report.Dictionary.Relations.Add(BuildRelation(report, "DescargaParteEntrada", "TblEntradas", "TblDescargas", "UnicoEntradas", "ID"));
 
                 Logger.WriteLog($"Data Set Creado, cargando formato");
                 Logger.WriteLog($"Imprimiendo Reporte");
@@ -381,13 +367,12 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
             {
                 report.Dispose();
-                dataSet.Clear();
             }
         }
 
@@ -397,7 +382,6 @@ namespace FastReportTest.Reporteador
         public static void LoadAndPreviewReportSalidaEq(string json, string reportPath)
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
 
@@ -449,13 +433,12 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
             {
                 report.Dispose();
-                dataSet.Clear();
             }
 
 
@@ -469,7 +452,6 @@ namespace FastReportTest.Reporteador
         public static void LoadAndPreviewReportEquipo(string json, string reportPath)
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
 
@@ -525,13 +507,12 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
             {
                 report.Dispose();
-                dataSet.Clear();
             }
 
 
@@ -582,11 +563,9 @@ namespace FastReportTest.Reporteador
         {
             // GetDataSource returns null for an unregistered name, and the relation is then built
             // without that side.
-            DataSourceBase table1 = report.GetDataSource(parentTable);
-            DataSourceBase table2 = report.GetDataSource(childTable);
             Relation relation = new Relation();
-            relation.ParentDataSource = table1;
-            relation.ChildDataSource = table2;
+            relation.ParentDataSource = report.GetDataSource(parentTable);
+            relation.ChildDataSource = report.GetDataSource(childTable);
             relation.ParentColumns = new string[] { parentColumn };
             relation.ChildColumns = new string[] { childColumn };
             relation.Name = relationName;
@@ -608,9 +587,7 @@ namespace FastReportTest.Reporteador
             }
 
             // Cargamos la imagen en un objeto Bitmap
-            Bitmap bitmap = new Bitmap(filePath);
-
-            return bitmap;
+            return new Bitmap(filePath);
         }
 
 
@@ -618,7 +595,6 @@ namespace FastReportTest.Reporteador
 
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
 
@@ -650,10 +626,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.Base foundObject = report.FindObject("PageFooter1");
-
-                // Intentar convertir el objeto encontrado a PageFooterBand.
-                FastReport.PageFooterBand pageFooterBand = foundObject as FastReport.PageFooterBand;
+                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
                 report.Prepare();
 
 
@@ -689,7 +662,7 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
@@ -709,7 +682,6 @@ namespace FastReportTest.Reporteador
 
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
 
@@ -740,10 +712,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.Base foundObject = report.FindObject("PageFooter1");
-
-                // Intentar convertir el objeto encontrado a PageFooterBand.
-                FastReport.PageFooterBand pageFooterBand = foundObject as FastReport.PageFooterBand;
+                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
                 report.Prepare();
 
 
@@ -751,7 +720,7 @@ namespace FastReportTest.Reporteador
 
         
 
-                if (report.PreparedPages.Count <= 1 || report.PreparedPages.Count <= 2)
+                if (report.PreparedPages.Count <= 2)
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
                     pageFooterBand.PrintOn =
@@ -779,14 +748,13 @@ namespace FastReportTest.Reporteador
                 {
 
 
-                     FastReport.Export.Pdf.PDFExport pdfExport = new FastReport.Export.Pdf.PDFExport();
                     
 
                    
 
                     // Export writes the prepared pages, so the footer and logo changes made above
                     // apply to the PDF.
-                    report.Export(pdfExport, dirExportarPDF);
+                    report.Export(new FastReport.Export.Pdf.PDFExport(), dirExportarPDF);
                        
                     
 
@@ -802,7 +770,7 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
@@ -821,7 +789,6 @@ namespace FastReportTest.Reporteador
         public static void LoadAndPreviewReportEquipoTBl(STFormatoFacturaEquipos formatoFacturaEquipos, string reportPath, bool exportarPDF, string dirExportarPDF)
         {
             Logger.WriteLog("Entrando a LoadAndPreviewReport");
-            DataSet dataSet = new DataSet();
             List<DataTable> dataTables = new List<DataTable>();
 
 
@@ -847,10 +814,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.Base foundObject = report.FindObject("PageFooter1");
-
-                // Intentar convertir el objeto encontrado a PageFooterBand.
-                FastReport.PageFooterBand pageFooterBand = foundObject as FastReport.PageFooterBand;
+                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
                 report.Prepare();
 
 
@@ -858,7 +822,7 @@ namespace FastReportTest.Reporteador
 
 
 
-                if (report.PreparedPages.Count <= 1 || report.PreparedPages.Count <= 2)
+                if (report.PreparedPages.Count <= 2)
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
                     pageFooterBand.PrintOn =
@@ -880,11 +844,10 @@ namespace FastReportTest.Reporteador
                 {
 
 
-                    FastReport.Export.Pdf.PDFExport pdfExport = new FastReport.Export.Pdf.PDFExport();
 
 
 
-                    report.Export(pdfExport, dirExportarPDF);
+                    report.Export(new FastReport.Export.Pdf.PDFExport(), dirExportarPDF);
 
 
                 }
@@ -899,7 +862,7 @@ namespace FastReportTest.Reporteador
             }
             catch (Exception ex)
             {
-                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace.ToString());
+                MessageBox.Show($"Un error Ocurrio desde NET: {ex.Message}\n" + ex.StackTrace);
                 Logger.WriteLog(ex);
             }
             finally
