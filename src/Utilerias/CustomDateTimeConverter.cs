@@ -10,7 +10,7 @@ namespace FastReportTest.Utilerias
 	/// Ask the debugger to step over this converter rather than into it.
 	/// </summary>
 	[DebuggerStepThrough()]
-	public class CustomDateTimeConverter : Newtonsoft.Json.JsonConverter
+	public class CustomDateTimeConverter : JsonConverter
 	{
 		/// <summary>
 		/// Always writes date only, as "yyyy-MM-dd". Any time of day is dropped, so a value read
@@ -24,7 +24,7 @@ namespace FastReportTest.Utilerias
 		public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
 		{
 			// A JSON null gives null back rather than a DateTime.
-			if ((reader.Value == null))
+			if (reader.Value == null)
 			{
 				return null;
 			}
@@ -41,13 +41,13 @@ namespace FastReportTest.Utilerias
 			foreach (string cultureName in cultureNames)
 			{
 				DateTime result;
-				System.Globalization.CultureInfo culture = CultureInfo.CreateSpecificCulture(cultureName);
+				CultureInfo culture = CultureInfo.CreateSpecificCulture(cultureName);
 				// On failure TryParse leaves result at MinValue, which the check below treats as
 				// "not parsed, try the next culture".
 				DateTime.TryParse(dt, culture, DateTimeStyles.None, out result);
 				// A text that really means DateTime.MinValue is treated the same as a failed
 				// parse.
-				if ((result != DateTime.MinValue))
+				if (result != DateTime.MinValue)
 				{
 					return result;
 				}
@@ -61,7 +61,7 @@ namespace FastReportTest.Utilerias
 		/// </summary>
 		public override bool CanConvert(Type objectType)
 		{
-			return (objectType == typeof(DateTime));
+			return objectType == typeof(DateTime);
 		}
 	}
 }
