@@ -248,7 +248,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
+                PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as PageFooterBand;
                 // Prepare must follow RegisterData, because PreparedPages.Count is read from this
                 // run.
                 report.Prepare();
@@ -265,12 +265,12 @@ namespace FastReportTest.Reporteador
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
                     pageFooterBand.PrintOn =
-                        FastReport.PrintOn.FirstPage | FastReport.PrintOn.SinglePage;
+                        PrintOn.FirstPage | PrintOn.SinglePage;
                 }
                 else
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
-                    pageFooterBand.PrintOn = FastReport.PrintOn.LastPage;
+                    pageFooterBand.PrintOn = PrintOn.LastPage;
                 }
 
 
@@ -525,12 +525,12 @@ namespace FastReportTest.Reporteador
         private static void BuscarPicturesBox(Report report, string logotipo)
         {
             // Primero verificamos si existe el archivo
-            if (System.IO.File.Exists(logotipo))
+            if (File.Exists(logotipo))
             {
 
 
                 // Buscar el objeto PictureBox por su nombre:
-                FastReport.PictureObject pictureBox1 = report.FindObject("Picture1") as FastReport.PictureObject;
+                PictureObject pictureBox1 = report.FindObject("Picture1") as PictureObject;
                 if (pictureBox1 != null)
                 {
                     // Clearing DataColumn keeps the object from loading its image from a data
@@ -544,7 +544,7 @@ namespace FastReportTest.Reporteador
                 }
 
 
-                FastReport.PictureObject pictureBox2 = report.FindObject("Picture2") as FastReport.PictureObject;
+                PictureObject pictureBox2 = report.FindObject("Picture2") as PictureObject;
                 if (pictureBox2 != null)
                 {
                     pictureBox2.DataColumn = "";
@@ -578,10 +578,10 @@ namespace FastReportTest.Reporteador
         /// Throws FileNotFoundException instead of the Bitmap constructor's error when the path is
         /// missing. The caller owns and must dispose the returned Bitmap.
         /// </summary>
-        public static System.Drawing.Bitmap ConvertirABitMap(string filePath)
+        public static Bitmap ConvertirABitMap(string filePath)
         {
             // Verificamos que el archivo exista
-            if (!System.IO.File.Exists(filePath))
+            if (!File.Exists(filePath))
             {
                 throw new FileNotFoundException("El archivo especificado no existe.", filePath);
             }
@@ -626,7 +626,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
+                PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as PageFooterBand;
                 report.Prepare();
 
 
@@ -636,13 +636,13 @@ namespace FastReportTest.Reporteador
                 if (report.PreparedPages.Count > 1)
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
-                    pageFooterBand.PrintOn = FastReport.PrintOn.LastPage;
+                    pageFooterBand.PrintOn = PrintOn.LastPage;
                 }
                 else
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
                     pageFooterBand.PrintOn =
-                        FastReport.PrintOn.FirstPage | FastReport.PrintOn.SinglePage;
+                        PrintOn.FirstPage | PrintOn.SinglePage;
                 }
 
                 
@@ -712,7 +712,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
+                PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as PageFooterBand;
                 report.Prepare();
 
 
@@ -724,12 +724,12 @@ namespace FastReportTest.Reporteador
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
                     pageFooterBand.PrintOn =
-                        FastReport.PrintOn.FirstPage | FastReport.PrintOn.SinglePage;
+                        PrintOn.FirstPage | PrintOn.SinglePage;
                 }
                 else
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
-                    pageFooterBand.PrintOn = FastReport.PrintOn.LastPage;
+                    pageFooterBand.PrintOn = PrintOn.LastPage;
                 }
 
 
@@ -814,7 +814,7 @@ namespace FastReportTest.Reporteador
                 }
 
                 // Usar el método FindObject para buscar el PageFooterBand por su nombre.
-                FastReport.PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as FastReport.PageFooterBand;
+                PageFooterBand pageFooterBand = report.FindObject("PageFooter1") as PageFooterBand;
                 report.Prepare();
 
 
@@ -826,12 +826,12 @@ namespace FastReportTest.Reporteador
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
                     pageFooterBand.PrintOn =
-                        FastReport.PrintOn.FirstPage | FastReport.PrintOn.SinglePage;
+                        PrintOn.FirstPage | PrintOn.SinglePage;
                 }
                 else
                 {
                     // Cambiar el valor de la propiedad PrintOn en el pie de página si es el caso.
-                    pageFooterBand.PrintOn = FastReport.PrintOn.LastPage;
+                    pageFooterBand.PrintOn = PrintOn.LastPage;
                 }
 
                 BuscarPicturesBox(report, formatoFacturaEquipos.TblEmpresa.Logotipo);
